@@ -66,8 +66,7 @@ namespace MirrorPartsChecker
                     System.Diagnostics.Process.GetProcessesByName(myProcess.ProcessName)
                         .Where(p => p.Id != myProcess.Id).ToList()
                         .ForEach(p => Interaction.AppActivate(p.Id));
-                    // This path returns without releasing the mutex, because this process never
-                    // owned it. The finally block still runs ReleaseMutex on it.
+                    // This process never owned the mutex, so the finally block only closes it.
                     mutex.Close();
                     return;
                 }
@@ -97,7 +96,10 @@ namespace MirrorPartsChecker
             }
             finally
             {
-                mutex.ReleaseMutex();
+                if (createNew)
+                {
+                    mutex.ReleaseMutex();
+                }
                 mutex.Close();
             }
         }
