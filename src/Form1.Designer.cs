@@ -8,6 +8,7 @@ namespace MirrorPartsChecker
         {
             this.buttonFind = new System.Windows.Forms.Button();
             this.buttonUnMirror = new System.Windows.Forms.Button();
+            this.buttonSetting = new System.Windows.Forms.Button();
             this.checkBoxTopmost = new System.Windows.Forms.CheckBox();
             this.SuspendLayout();
             // 
@@ -25,6 +26,13 @@ namespace MirrorPartsChecker
             this.buttonUnMirror.Text = "選択パーツのミラー解除";
             this.buttonUnMirror.Click += new System.EventHandler(this.buttonUnMirror_Click);
             // 
+            // buttonSetting
+            // 
+            this.buttonSetting.Location = new System.Drawing.Point(12, 84);
+            this.buttonSetting.Size = new System.Drawing.Size(200, 30);
+            this.buttonSetting.Text = "設定";
+            this.buttonSetting.Click += new System.EventHandler(this.buttonSetting_Click);
+            // 
             // checkBoxTopmost
             // 
             this.checkBoxTopmost.Location = new System.Drawing.Point(12, 120);
@@ -37,6 +45,7 @@ namespace MirrorPartsChecker
             this.ClientSize = new System.Drawing.Size(224, 156);
             this.Controls.Add(this.buttonFind);
             this.Controls.Add(this.buttonUnMirror);
+            this.Controls.Add(this.buttonSetting);
             this.Controls.Add(this.checkBoxTopmost);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
@@ -48,6 +57,7 @@ namespace MirrorPartsChecker
 
         private System.Windows.Forms.Button buttonFind;
         private System.Windows.Forms.Button buttonUnMirror;
+        private System.Windows.Forms.Button buttonSetting;
         private System.Windows.Forms.CheckBox checkBoxTopmost;
     }
 }

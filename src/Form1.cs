@@ -44,6 +44,13 @@ namespace MirrorPartsChecker
             Program.UnMirror();
         }
 
+        //設定画面の表示
+        private void buttonSetting_Click(object sender, EventArgs e)
+        {
+            Form2 form2 = new Form2();
+            form2.ShowDialog(this);
+        }
+
         //最前面表示の切替と保存
         private void checkBoxTopmost_CheckedChanged(object sender, EventArgs e)
         {
