@@ -149,8 +149,9 @@ namespace MirrorPartsChecker
         /// </summary>
         public static void UnMirror()
         {
-            // Carries the last MoveMirror result, or 9 from a Form4 cancel, out of the loop. 9
-            // picks the cancel dialog at the end; any other value picks the success dialog.
+            // Carries the last MoveMirror result, or 9 from a Form4, Form5 or Form6 cancel, out of
+            // the loop. 9 picks the cancel dialog at the end; any other value picks the success
+            // dialog.
             int result = 0;
 
             //設定値の取得（if分はショートカット用）
@@ -185,7 +186,7 @@ namespace MirrorPartsChecker
                     try
                     {
                         // If the selection holds a segment, this cast throws. The catch below
-                        // matches that exact localized message and moves on.
+                        // matches that cast failure and moves on.
                         SxEntPart ep = (SxEntPart)actParts[i]; //パーツ情報の取得
                         SxInfPart entpart = ep.getInfDetail();
                         string name = entpart.name;
@@ -270,6 +271,7 @@ namespace MirrorPartsChecker
                                 //キャンセルアクション
                                 if (f5buttonNo == 9)
                                 {
+                                    result = 9;
                                     break;
                                 }
 
@@ -338,6 +340,7 @@ namespace MirrorPartsChecker
                                     //キャンセルアクション
                                     if (f5buttonNo == 9)
                                     {
+                                        result = 9;
                                         break;
                                     }
                                 }
@@ -429,6 +432,7 @@ namespace MirrorPartsChecker
                                 //キャンセルアクション
                                 if (f5buttonNo == 9)
                                 {
+                                    result = 9;
                                     break;
                                 }
                             }
@@ -491,6 +495,7 @@ namespace MirrorPartsChecker
                                     //キャンセルアクション
                                     if (f6buttonNo == 9)
                                     {
+                                        result = 9;
                                         break;
                                     }
 
@@ -514,13 +519,14 @@ namespace MirrorPartsChecker
                     }
                     catch (Exception ex)
                     {
-                        // Only the cast failure for a segment is matched, and matching is on the
-                        // Japanese runtime message text. Any other exception is swallowed here
-                        // too, and the loop carries on to the next entity.
-                        if (ex.Message == "型 'sxnet.SxEntSeg' のオブジェクトを型 'sxnet.SxEntPart' にキャストできません。")
+                        // Only the cast failure for a segment moves on to the next entity, whatever
+                        // the runtime's language. Any other exception ends the loop and goes to the
+                        // error message below instead of the final dialog.
+                        if (ex is InvalidCastException)
                         {
                             continue;
                         }
+                        throw;
                     }
                 }
 
