@@ -517,16 +517,12 @@ namespace MirrorPartsChecker
                         }
 
                     }
-                    catch (Exception ex)
+                    catch (InvalidCastException)
                     {
                         // Only the cast failure for a segment moves on to the next entity, whatever
                         // the runtime's language. Any other exception ends the loop and goes to the
                         // error message below instead of the final dialog.
-                        if (ex is InvalidCastException)
-                        {
-                            continue;
-                        }
-                        throw;
+                        continue;
                     }
                 }
 
