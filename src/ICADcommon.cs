@@ -18,7 +18,7 @@ namespace MirrorPartsChecker
             }
             else
             {
-                return (envi.ToString());
+                return envi;
             }
         }
 
