@@ -137,8 +137,7 @@ namespace MirrorPartsChecker
                     cnt = cnt + 1;
                 }
             }
-            SxEntPart[] partlist2 = MPlist.ToArray();
-            SxEnt.setVisible(partlist2, true);
+            SxEnt.setVisible(MPlist.ToArray(), true);
             return cnt;
         }
 
