@@ -715,16 +715,16 @@ namespace MirrorPartsChecker
                 posmax.x = box.max.x;
                 posmax.y = box.max.y;
                 posmax.z = box.max.z;
-                Double arootarea = Math.Sqrt(Math.Pow(posmin.x - posmax.x, 2) + Math.Pow(posmin.y - posmax.y, 2) + Math.Pow(posmin.z - posmax.z, 2)) * zoom;
+                Double halfside = Math.Sqrt(Math.Pow(posmin.x - posmax.x, 2) + Math.Pow(posmin.y - posmax.y, 2) + Math.Pow(posmin.z - posmax.z, 2)) * zoom;
                 offset.x = (posmin.x + posmax.x) * 0.5;
                 offset.y = (posmin.y + posmax.y) * 0.5;
                 offset.z = (posmin.z + posmax.z) * 0.5;
                 // Only x and y are widened. The z values stay at the raw extent, which is what
                 // zoom receives.
-                posmin.x = offset.x - arootarea;
-                posmin.y = offset.y - arootarea;
-                posmax.x = offset.x + arootarea;
-                posmax.y = offset.y + arootarea;
+                posmin.x = offset.x - halfside;
+                posmin.y = offset.y - halfside;
+                posmax.x = offset.x + halfside;
+                posmax.y = offset.y + halfside;
 
                 act.zoom(posmin, posmax);
             }
