@@ -187,13 +187,13 @@ namespace MirrorPartsChecker
                         // If the selection holds a segment, this cast throws. The catch below
                         // matches that cast failure and moves on.
                         SxEntPart ep = (SxEntPart)actParts[i]; //パーツ情報の取得
-                        SxInfPart entpart = ep.getInfDetail();
-                        string name = entpart.name;
-                        string comment = entpart.comment;
-                        SxPos entpos = entpart.cs.org;
-                        bool isexternal = entpart.is_external;
+                        SxInfPart infpart = ep.getInfDetail();
+                        string name = infpart.name;
+                        string comment = infpart.comment;
+                        SxPos entpos = infpart.cs.org;
+                        bool isexternal = infpart.is_external;
 
-                        if (!entpart.is_mirror)
+                        if (!infpart.is_mirror)
                         {
                             continue;
                         }
