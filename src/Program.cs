@@ -157,11 +157,11 @@ namespace MirrorPartsChecker
             bool unlock = Settings.Default.InPartsUnlock;
             bool Mirror = Settings.Default.InPartsMirror;
             bool Tname = Settings.Default.InPartsRenameT;
-            bool Name = Settings.Default.InPartsRename;
+            bool rename = Settings.Default.InPartsRename;
             bool exUnlock = Settings.Default.ExPartsUnlock;
             bool exMirror = Settings.Default.ExPartsMirror;
             bool exTname = Settings.Default.ExPartsRenameT;
-            bool exName = Settings.Default.ExPartsRename;
+            bool exRename = Settings.Default.ExPartsRename;
 
             string inPrefix = Settings.Default.InPartsTname;
 
@@ -241,7 +241,7 @@ namespace MirrorPartsChecker
                                 }
                             }
 
-                            if (Name)
+                            if (rename)
                             {
                                 //パーツ名変更フォーム表示
                                 PanParts(ep,entpos);
@@ -257,7 +257,7 @@ namespace MirrorPartsChecker
                                 {
                                     // On OK the entered name is applied, and control then falls
                                     // through to the all-off check below. That check is false here
-                                    // because Name is set.
+                                    // because rename is set.
                                     ep.setName(newpartname, comment);
                                 }
 
@@ -278,7 +278,7 @@ namespace MirrorPartsChecker
 
                             // Runs only when every internal setting is off. In that case Form4
                             // decides the single action for this part.
-                            if (!Mirror && !unlock && !Tname && !Name)
+                            if (!Mirror && !unlock && !Tname && !rename)
                             {
                                 //処理実行フォーム表示
                                 PanParts(ep, entpos);
@@ -408,7 +408,7 @@ namespace MirrorPartsChecker
                                 }
                             }
 
-                            if (exName)
+                            if (exRename)
                             {
                                 //パーツ名変更フォーム表示
                                 PanParts(ep, entpos);
@@ -437,7 +437,7 @@ namespace MirrorPartsChecker
                             }
 
                             //各設定が何もオンになっていない場合
-                            if (isexternal && !exMirror && !exUnlock && !exTname && !exName)
+                            if (isexternal && !exMirror && !exUnlock && !exTname && !exRename)
                             {
                                 //処理実行フォーム表示
                                 PanParts(ep, entpos);
