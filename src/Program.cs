@@ -163,9 +163,9 @@ namespace MirrorPartsChecker
             bool exTname = Settings.Default.ExPartsRenameT;
             bool exRename = Settings.Default.ExPartsRename;
 
-            string inPrefix = Settings.Default.InPartsTname;
+            string inTagName = Settings.Default.InPartsTname;
 
-            string exPrefix = Settings.Default.ExPartsTname;
+            string exTagName = Settings.Default.ExPartsTname;
 
             try
             {
@@ -235,7 +235,7 @@ namespace MirrorPartsChecker
                                 }
 
                                 //パーツ名末尾へのタグ付け
-                                if (AddTname(ep, name, inPrefix, comment, suffix) == -1)
+                                if (AddTname(ep, name, inTagName, comment, suffix) == -1)
                                 {
                                     continue;
                                 }
@@ -402,7 +402,7 @@ namespace MirrorPartsChecker
 
 
                                 //パーツ名末尾へのタグ付け
-                                if (AddTname(ep, name, exPrefix, comment, suffix) == -1)
+                                if (AddTname(ep, name, exTagName, comment, suffix) == -1)
                                 {
                                     continue;
                                 }
